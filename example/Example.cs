@@ -1,5 +1,5 @@
-#:project ../001_FENLETECEdytorTools/FENLETEC.Edytor.Tools.csproj
-#:project ../002_FENLETECDataBase/FENLETEC.DataBase.csproj
+#:project ../FENLETEC.Edytor.Tools/FENLETEC.Edytor.Tools.csproj
+#:project ../FENLETEC.DataBase/FENLETEC.DataBase.csproj
 using FENLETEC.DataBase;
 using FENLETEC.Edytor.Tools;
 
